@@ -15,6 +15,10 @@ public class JSUseExample : MonoBehaviour {
 			gameObject.SendMessage("ConnectToPlaySertivce");
 		}
 	}
+	void ConnectToPlaySertivce()
+	{
+		gameObject.SendMessage(PlayService.SignIn() ? "PlayerConnectd" : "PlayerDisconected");
+	}
 	void PlayerConnectd()
 	{
 		Debug.Log("Player Connected Event received");
